@@ -1,0 +1,12 @@
+public enum LineOverflowMode
+{
+    Round,
+    Shrink,
+    Extend
+}
+
+public enum SegmentSelectionMode
+{
+    RoundRobin,
+    Random
+}
