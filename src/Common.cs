@@ -17,6 +17,22 @@ public enum GiftType
     FutureCar,
 }
 
+public enum ButtonType
+{
+    UnUse,
+    B1,
+    B2,
+    B3,
+    B4,
+    B5,
+    B6,
+    B7,
+    B8,
+    B9,
+    B10,
+    B12
+}
+
 public enum ScoreType {
     Coin,
     Fuel
