@@ -10,7 +10,7 @@ public class SDKEventDisPatcer
 		m_Listeners[key] = m_Listeners.GetValueOrDefault (key) + listener;
 	}
 
-	public void RemeiveEventListener (ushort key, Action<object> listener)
+	public void RemoveEventListener (ushort key, Action<object> listener)
 	{
 		m_Listeners[key] -= listener;
 	}

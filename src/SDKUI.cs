@@ -35,7 +35,7 @@ public class SDKUI :MonoBehaviour
 
 	void OnDisable ()
 	{		
-		Singleton<SDKEventDisPatcer>.Instance.RemeiveEventListener ((ushort)m_Type, Result);
+		Singleton<SDKEventDisPatcer>.Instance.RemoveEventListener ((ushort)m_Type, Result);
 	}
 
 	public void Click ()
