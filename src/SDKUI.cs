@@ -102,8 +102,7 @@ public class SDKUI :MonoBehaviour
 			break;
         case ButtonType.B12:
                 // A missing "Coins" key reads as 0, so the first grant stores 1000.
-                int coin = PlayerPrefs.GetInt("Coins");
-                PlayerPrefs.SetInt("Coins", coin + 1000);
+                PlayerPrefs.SetInt("Coins", PlayerPrefs.GetInt("Coins") + 1000);
                 HomeManager._homeManager.ClosePurchase();
                 break;
 		default:
