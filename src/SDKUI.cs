@@ -61,11 +61,11 @@ public class SDKUI :MonoBehaviour
 			break;
                
 		case ButtonType.B1:						
-			GameObject.FindObjectOfType<DataManager> ().UnLockVehicle (5);//unlock vechile
+			GameObject.FindObjectOfType<DataManager> ().UnLockVehicle (5);//unlock vehicle
 			break;
                
-		case ButtonType.B2://unlock vechile				
-			GameObject.FindObjectOfType<DataManager> ().UnLockVehicle (8);//unlock vechile
+		case ButtonType.B2://unlock vehicle				
+			GameObject.FindObjectOfType<DataManager> ().UnLockVehicle (8);//unlock vehicle
 			break;
 
 		case ButtonType.B3://unlock level			
